@@ -1,4 +1,3 @@
-using DMR;
 using System;
 using System.Data;
 using System.Drawing;
