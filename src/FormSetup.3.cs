@@ -396,11 +396,11 @@ namespace UV8D
                 }
                 else if (nValue == 1)
                 {
-                    strLanguage = "ENHLISH";
+                    strLanguage = "ENGLISH";
                 }
                 else
                 {
-                    strLanguage = "ENHLISH";
+                    strLanguage = "ENGLISH";
                 }
             }
             else
@@ -585,11 +585,8 @@ namespace UV8D
         {
             // Names use the same 6-byte stride starting at 0x100; row 19 covers 0x172-0x177.
             int nBegin = 0x100 + row * 6;
-            byte[] bytes = new byte[6];
-            Array.Copy(ShareData.DataList, nBegin, bytes, 0, 6);
-            // All six bytes are decoded with no cut at a terminator, unlike GetName, so any
-            // padding bytes become part of the text.
-            return System.Text.Encoding.Default.GetString(bytes);
+            // SaveName pads a short name with 0xFF, so the name ends there.
+            return GetName(nBegin, 6, 0xff);
         }
 
         /// <summary>
@@ -902,7 +899,13 @@ namespace UV8D
                 // Sorting is disabled on every column, so header clicks cannot reorder the rows.
                 if (i != 0)
                 {
-                    dgvMain.Columns[i].ReadOnly = true;
+                    // The cells are locked one by one rather than through the column: Mono keeps
+                    // every cell of a read-only column locked, even one that CheckValue or
+                    // LoadConfig unlocks again, so TX and names could never be typed in.
+                    for (int row = 0; row < 999; row++)
+                    {
+                        dgvMain[i, row].ReadOnly = true;
+                    }
                 }
                 dgvMain.Columns[i].SortMode = DataGridViewColumnSortMode.NotSortable;
             }

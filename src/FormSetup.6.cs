@@ -242,7 +242,8 @@ namespace UV8D
                     txtDisplayEdit.Text = "";
                     return;
                 }
-                b = new byte[temp.Length + 1];
+                // The field holds 16 bytes, so a full-length message gets no 0x00 after it.
+                b = new byte[temp.Length < 16 ? temp.Length + 1 : 16];
                 Array.Copy(temp, b, temp.Length);
                 // A message shorter than 16 bytes gets a 0x00 byte after the text.
                 if (temp.Length < 16)
@@ -303,18 +304,18 @@ namespace UV8D
             {
                 if (col == 0)
                 {
-                    if (row == 0) { content = "400.02500"; }
+                    if (row == 0) { content = GridNumber("{0:F5}", 400.025); }
                     if (row == 1) { content = "0.00000"; }
                 }
                 if (col == 1)
                 {
-                    if (row == 0) { content = "136.02500"; }
+                    if (row == 0) { content = GridNumber("{0:F5}", 136.025); }
                     if (row == 1) { content = "0.00000"; }
                 }
             }
             if (content == "." || content == ",")
             {
-                if (row == 0) { content = "400.02500"; }
+                if (row == 0) { content = GridNumber("{0:F5}", 400.025); }
                 if (row == 1) { content = "0.00000"; }
             }
 
@@ -417,6 +418,15 @@ namespace UV8D
             }
             ShareData.DataList[25217 + row] = 0x00;
         }
+        /// <summary>
+        /// Formats a number in the culture the grids parse with: zh-CN (point) for NumFormat 1,
+        /// de-DE (comma) otherwise.
+        /// </summary>
+        private string GridNumber(string format, double value)
+        {
+            return string.Format(new System.Globalization.CultureInfo(ShareData.NumFormat == 1 ? "zh-CN" : "de-DE"), format, value);
+        }
+
         //单元格清除
         public void ClearValue()
         {
@@ -428,6 +438,10 @@ namespace UV8D
             byte tempByte = 0;
             byte[] b;
             uint tempUint = 0;
+            // An open drop-down or text edit is left first: leaving it writes its value back,
+            // which must not land over the cleared one.
+            dgvMain.Focus();
+            dgvMain.EndEdit();
             switch (mainColumn)
             {
                 case 0:
@@ -439,7 +453,7 @@ namespace UV8D
                     ShareData.DataList[BaseOffset + 1] = b[2];
                     ShareData.DataList[BaseOffset + 2] = b[1];
                     ShareData.DataList[BaseOffset + 3] = b[0];
-                    dgvMain.CurrentCell.Value = "145.93750";
+                    dgvMain.CurrentCell.Value = GridNumber("{0:F5}", 145.9375);
                     tabChannel.Focus();
                     break;
                 case 1:
@@ -449,7 +463,7 @@ namespace UV8D
                     ShareData.DataList[BaseOffset + 5] = b[2];
                     ShareData.DataList[BaseOffset + 6] = b[1];
                     ShareData.DataList[BaseOffset + 7] = b[0];
-                    dgvMain.CurrentCell.Value = "145.93750";
+                    dgvMain.CurrentCell.Value = GridNumber("{0:F5}", 145.9375);
                     tabChannel.Focus();
                     break;
                 case 2:
@@ -576,6 +590,10 @@ namespace UV8D
             // The source is checked again because it may have been cleared since CopyRow.
             if (ShareData.DataList[25217 + copyRow] == 0x9E && dgvMain[0, copyRow].Value != null && !string.IsNullOrEmpty(dgvMain[0, copyRow].Value.ToString()))
             {
+                // The target cell's open drop-down or text edit is finished first, so that leaving
+                // it later cannot write its old value over the pasted channel.
+                dgvMain.Focus();
+                dgvMain.EndEdit();
                 string content = "";
                 int i = 0;
                 int BaseOffset = (ShareData.cnChannelListStartH * 0x0100 + ShareData.cnChannelListStartL) + (mainRow * 16);
@@ -600,6 +618,9 @@ namespace UV8D
                     content = dgvMain[i, copyRow].Value.ToString();
                     dgvMain[i, mainRow].Value = content;
                 }
+                // An unused target row had its TX and name cells locked by InitRow.
+                dgvMain[1, mainRow].ReadOnly = false;
+                dgvMain[8, mainRow].ReadOnly = false;
                 if (clearRow)
                 {
                     // ClearRow leaves column 0 alone, so the source's receive cell is blanked
@@ -722,8 +743,8 @@ namespace UV8D
                     }
                     if (double1 <= 0)
                     {
-                        dgvTemp[col, row].Value = "60.0";
-                        str1 = "60.0";
+                        str1 = string.Format(ci, "{0:F1}", 60.0);
+                        dgvTemp[col, row].Value = str1;
                     }
                     else
                     {
@@ -941,6 +962,11 @@ namespace UV8D
 
         private void SaveScanChannel(ushort nValue, int row, int nType)
         {
+            // Range row takes DataList[row*4 .. row*4+3]: From (nType 1) high and low byte, then
+            // To (nType 2) high and low byte, as GetChannel reads them back.
+            int nBegin = row * 4 + (nType == 2 ? 2 : 0);
+            ShareData.DataList[nBegin] = BitConverter.GetBytes(nValue)[1];
+            ShareData.DataList[nBegin + 1] = BitConverter.GetBytes(nValue)[0];
         }
         //显示信息
         private void ShowInfo(string info)
