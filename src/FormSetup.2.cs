@@ -208,6 +208,11 @@ namespace UV8D
             this.cmb_VFOSetting.Visible = false;
 
             LoadConfig();
+            // An open edit still holds the old text, and ending it would store that text again.
+            dgvMain.RefreshEdit();
+            dgvVFOSetting.RefreshEdit();
+            dgvCall.RefreshEdit();
+            dgvConfigurationRight.RefreshEdit();
             this.Refresh();
         }
 

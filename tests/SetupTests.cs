@@ -358,6 +358,27 @@ namespace UV8D.Tests
             Assert.Equal(new byte[] { 0x00, 0xCF, 0x8E, 0xC4 }, Slice(0x440, 4));
         }
 
+        [Fact]
+        public void ReloadReplacesTheOpenEdit()
+        {
+            DataGridView grid = Grid("dgvMain");
+            NewChannel(0, "145.5");
+            string path = Path.GetTempFileName();
+            string error;
+            Assert.True(ShareData.WriteFile(path, out error), error);
+            byte[] saved = Slice(Channels, 16);
+            Type(grid, 0, 0, "146.1");
+            Ui.Run(() => Assert.True(grid.IsCurrentCellInEditMode || grid.BeginEdit(true)));
+
+            // File > Open as FormMain does it, then the user leaves the cell
+            Assert.True(ShareData.ReadFile(path, out error), error);
+            File.Delete(path);
+            Ui.Call(main, "ChildLanguage");
+            Ui.Run(() => grid.CurrentCell = grid[1, 0]);
+            Assert.Equal(saved, Slice(Channels, 16));
+            Assert.Equal("145.50000", Cell(grid, 0, 0));
+        }
+
         static byte[] Slice(int start, int length)
         {
             byte[] part = new byte[length];

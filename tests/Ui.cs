@@ -89,6 +89,7 @@ namespace UV8D.Tests
             ShareData.English = true;
             ShareData.NumFormat = 1;
             ShareData.FileName = "";
+            ShareData.ExitApp = false;
         }
 
         public static void Run(Action action)
