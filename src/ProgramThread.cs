@@ -42,7 +42,8 @@ namespace UV8D
         private int mnProgramLength;
         /// <summary>
         /// Counts bytes gathered in readBuffer across several DataReceived events until a whole
-        /// reply is there. It is reset to 0 only after a reply is accepted.
+        /// reply is there. It is reset to 0 once a whole reply has been checked, accepted or not,
+        /// and before each handshake.
         /// </summary>
         private int mnReadLength;
         /// <summary>
@@ -177,6 +178,9 @@ namespace UV8D
                     // Step 0 expects a handshake reply of at least 48 bytes. If its checksum
                     // fails, the handler resends the handshake once and moves to step 1.
                     bToSend = ShareData.MakeHandshake();
+                    // Drops any bytes left from a failed pass, so the handshake reply is gathered
+                    // from offset 0.
+                    mnReadLength = 0;
                     mnProgramStep = 0;
                     mnWaitTime = 0;
                     mnProgressPos = 2;
@@ -199,9 +203,12 @@ namespace UV8D
                     }
                     mbSendEnd = true;
                     ReadFrequency(0x2F0, 16, 5);
-                    // The band bytes are copied even if the read above was skipped. In that case
-                    // they are the previous contents of frequenyBuffer3.
-                    Array.Copy(frequenyBuffer3, ShareData.FreqList, 16);
+                    // The band bytes are copied only if the read above was answered, so a silent
+                    // radio leaves FreqList as it was.
+                    if (mbProgramConfirm)
+                    {
+                        Array.Copy(frequenyBuffer3, ShareData.FreqList, 16);
+                    }
                     // 410 × 64 = 26240 bytes, from 0x480 up to the last block at 0x6AC0. That
                     // address still fits in UInt16, and DataList is indexed as address − 0x480.
                     for (i = 0; i < 410; i++)
@@ -329,16 +336,17 @@ namespace UV8D
                     }
                     mbSendEnd = true;
                     // Reads the radio's current band table into frequenyBuffer3 so it can be
-                    // compared byte by byte with FreqList.
+                    // compared byte by byte with FreqList. Without an answer there is nothing to
+                    // compare, and the user is not asked.
                     ReadFrequency(0x2F0, 16, 5);
-                    if (frequenyBuffer3[0] != ShareData.FreqList[0] || frequenyBuffer3[1] != ShareData.FreqList[1] ||
+                    if (mbProgramConfirm && (frequenyBuffer3[0] != ShareData.FreqList[0] || frequenyBuffer3[1] != ShareData.FreqList[1] ||
                         frequenyBuffer3[2] != ShareData.FreqList[2] || frequenyBuffer3[3] != ShareData.FreqList[3] ||
                         frequenyBuffer3[4] != ShareData.FreqList[4] || frequenyBuffer3[5] != ShareData.FreqList[5] ||
                         frequenyBuffer3[6] != ShareData.FreqList[6] || frequenyBuffer3[7] != ShareData.FreqList[7] ||
                         frequenyBuffer3[8] != ShareData.FreqList[8] || frequenyBuffer3[9] != ShareData.FreqList[9] ||
                         frequenyBuffer3[10] != ShareData.FreqList[10] || frequenyBuffer3[11] != ShareData.FreqList[11] ||
                         frequenyBuffer3[12] != ShareData.FreqList[12] || frequenyBuffer3[13] != ShareData.FreqList[13] ||
-                        frequenyBuffer3[14] != ShareData.FreqList[14] || frequenyBuffer3[15] != ShareData.FreqList[15])
+                        frequenyBuffer3[14] != ShareData.FreqList[14] || frequenyBuffer3[15] != ShareData.FreqList[15]))
                     {
                         if (ShareData.English)
                         {
@@ -1086,23 +1094,28 @@ namespace UV8D
         /// <summary>
         /// Runs on the serial port's event thread. It adds the new bytes to readBuffer, and once a
         /// whole reply for the current step has arrived, it checks the reply and sets
-        /// mbProgramConfirm. A reply that fails its check is kept, and later bytes are added after
-        /// it.
+        /// mbProgramConfirm. A reply that fails its check is dropped.
         /// </summary>
         private void serialPort_DataReceived(Object sender, SerialDataReceivedEventArgs e)
         {
             int BytesToRead;
             byte[] bTemp = new byte[100];
             byte[] bRead = null;
+            // CloseComm may set the field to null while a late reply is being handled.
+            SerialPort port = serialPort;
 
-            BytesToRead = serialPort.BytesToRead;
+            if (port == null)
+            {
+                return;
+            }
+            BytesToRead = port.BytesToRead;
             if (BytesToRead <= 0)
             {
                 return;
             }
-            // Reads at most 99 bytes per event so that a single read cannot exceed the 100-byte
-            // buffer from offset 0.
-            BytesToRead = serialPort.Read(readBuffer, mnReadLength, BytesToRead > 99 ? 99 : BytesToRead);
+            // Reads no more than the room left in the 100-byte buffer after the bytes already
+            // gathered.
+            BytesToRead = port.Read(readBuffer, mnReadLength, Math.Min(BytesToRead, readBuffer.Length - mnReadLength));
             Array.Copy(readBuffer, mnReadLength, bTemp, 0, BytesToRead);
             mnReadLength += BytesToRead;
             mProcess.Append("Read: ");
@@ -1161,13 +1174,13 @@ namespace UV8D
                     {
                         bRead = new byte[mnReadLength];
                         Array.Copy(readBuffer, 0, bRead, 0, mnReadLength);
+                        mnReadLength = 0;
                         if (ShareData.CheckSum(bRead) == true
                             & CheckReadHeader(readBuffer, mnProgramAddress, mnProgramLength)
                             )
                         {
                             mnWaitTime = 0;
-                            // After a stop, the data is neither stored nor confirmed. The buffer
-                            // is left as it is.
+                            // After a stop, the data is neither stored nor confirmed.
                             if (mbProgramStop)
                             {
                                 return;
@@ -1176,7 +1189,6 @@ namespace UV8D
                             Array.Copy(readBuffer, 6, ShareData.DataList, mnProgramAddress - 0x0480, mnProgramLength);
                             mnProgressPos++;
                             RaiseProgressEvent(mnProgressPos);
-                            mnReadLength = 0;
                             mbProgramConfirm = true;
                         }
                     }
@@ -1186,6 +1198,7 @@ namespace UV8D
                     {
                         bRead = new byte[mnReadLength];
                         Array.Copy(readBuffer, 0, bRead, 0, mnReadLength);
+                        mnReadLength = 0;
                         if (ShareData.CheckSum(bRead) == true
                             & CheckReadHeader(readBuffer, mnProgramAddress, mnProgramLength)
                             )
@@ -1196,7 +1209,6 @@ namespace UV8D
                                 return;
                             }
                             Array.Copy(readBuffer, 6, frequenyBuffer1, 0, mnProgramLength);
-                            mnReadLength = 0;
                             mbProgramConfirm = true;
                             Console.WriteLine("read 0x0044 success");
                         }
@@ -1207,6 +1219,7 @@ namespace UV8D
                     {
                         bRead = new byte[mnReadLength];
                         Array.Copy(readBuffer, 0, bRead, 0, mnReadLength);
+                        mnReadLength = 0;
                         if (ShareData.CheckSum(bRead) == true
                             & CheckReadHeader(readBuffer, mnProgramAddress, mnProgramLength)
                             )
@@ -1217,7 +1230,6 @@ namespace UV8D
                                 return;
                             }
                             Array.Copy(readBuffer, 6, frequenyBuffer2, 0, mnProgramLength);
-                            mnReadLength = 0;
                             mbProgramConfirm = true;
                             Console.WriteLine("read 0x0054 success");
                         }
@@ -1228,6 +1240,7 @@ namespace UV8D
                     {
                         bRead = new byte[mnReadLength];
                         Array.Copy(readBuffer, 0, bRead, 0, mnReadLength);
+                        mnReadLength = 0;
                         if (ShareData.CheckSum(bRead) == true
                             & CheckReadHeader(readBuffer, mnProgramAddress, mnProgramLength)
                             )
@@ -1238,7 +1251,6 @@ namespace UV8D
                                 return;
                             }
                             Array.Copy(readBuffer, 6, frequenyBuffer3, 0, mnProgramLength);
-                            mnReadLength = 0;
                             mbProgramConfirm = true;
                             Console.WriteLine("read 0x02F0 success");
                         }
@@ -1251,6 +1263,7 @@ namespace UV8D
                     {
                         bRead = new byte[mnReadLength];
                         Array.Copy(readBuffer, 0, bRead, 0, mnReadLength);
+                        mnReadLength = 0;
                         if (ShareData.CheckSum(bRead) == true
                             & CheckWriteHeader(readBuffer, mnProgramAddress)
                             )
@@ -1262,7 +1275,6 @@ namespace UV8D
                             }
                             mnProgressPos++;
                             RaiseProgressEvent(mnProgressPos);
-                            mnReadLength = 0;
                             mbProgramConfirm = true;
                         }
                     }
