@@ -119,7 +119,8 @@ namespace UV8D
                 return Default;
             }
             //返回INI文件的全部数据   
-            strArray = sourceStr.Split(' ');
+            // One element per line; the empty elements between \r and \n are skipped below.
+            strArray = sourceStr.Split('\r', '\n');
 
             //散开[Info1]
             for (Pos = 0; Pos < strArray.GetLength(0); Pos++)//判定是否结束，数组strArray最大长度为strArray.GetLength(0)   
