@@ -251,7 +251,7 @@ namespace UV8D
             // menuEditPaste
             // 
             this.menuEditPaste.Name = "menuEditPaste";
-            this.menuEditPaste.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.P)));
+            this.menuEditPaste.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.V)));
             this.menuEditPaste.Size = new System.Drawing.Size(167, 22);
             this.menuEditPaste.Text = "Paste(&P)";
             this.menuEditPaste.Click += new System.EventHandler(this.menuEditPaste_Click);

@@ -43,14 +43,14 @@ namespace UV8D
             ShareData.CommPort = str;
 
             //Numerical Format[1]小数点 [2]逗号
-            str = ini.IniReadValue("Setup", "Format", "1");
-            // The stored value is kept only if formatting 0.5 below shows neither '.' nor ','.
-            // Otherwise the current culture decides: "0.5" gives 1 and "0,5" gives 2.
+            str = ini.IniReadValue("Setup", "Format", "0");
+            // A stored format of 1 or 2 (FormFormat) is kept. Otherwise the current culture
+            // decides: "0.5" gives 1 and "0,5" gives 2.
             ShareData.NumFormat = int.Parse(str);
             try
             {
                 double d = 0.5;
-                string format = string.Format("{0:F1}", d);
+                string format = (ShareData.NumFormat == 1 || ShareData.NumFormat == 2) ? "" : string.Format("{0:F1}", d);
                 if (format.IndexOf('.') >= 0)
                 {
                     ShareData.NumFormat = 1;

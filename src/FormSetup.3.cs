@@ -275,11 +275,12 @@ namespace UV8D
             string strMS = "";
             if (ShareData.English == true)
             {
-                // Above nMax, this branch shows off only when on is set. Otherwise it shows one
-                // step rather than the value times the step, e.g. nStep 100 gives "100ms".
+                // Above nMax, this branch shows off when off is set, as the Chinese one does.
+                // Otherwise it shows one step rather than the value times the step, e.g. nStep 100
+                // gives "100ms".
                 if (nValue > nMax)
                 {
-                    if (on)
+                    if (off)
                     {
                         strMS = "OFF";
                     }
@@ -329,7 +330,7 @@ namespace UV8D
             }
             else
             {
-                // Above nMax, this branch tests off, not on, before showing off.
+                // Above nMax, this branch also tests off before showing off.
                 if (nValue > nMax)
                 {
                     if (off)

@@ -1030,6 +1030,7 @@ namespace UV8D
                   e.RowBounds.Location.X + 12, //行头宽度-单行 
                   e.RowBounds.Location.Y + 4);
             }
+            forColor.Dispose();
         }
 
         private void dgvCall_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
@@ -1054,7 +1055,7 @@ namespace UV8D
                  e.RowBounds.Location.X + 37,//行头宽度-单行 
                  e.RowBounds.Location.Y + 4);
             }
-
+            forColor.Dispose();
         }
         //VFO模式表
         private void dgvVFOMode_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
@@ -1082,7 +1083,7 @@ namespace UV8D
                   e.RowBounds.Location.X + 40,//行头宽度-单行 
                   e.RowBounds.Location.Y + 4);
             }
-
+            forColor.Dispose();
         }
         private void dgvVFOCh_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
         {
@@ -1107,7 +1108,7 @@ namespace UV8D
                   e.RowBounds.Location.X + 40,//行头宽度-单行 
                   e.RowBounds.Location.Y + 4);
             }
-
+            forColor.Dispose();
         }
     }
 }

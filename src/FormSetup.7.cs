@@ -172,6 +172,7 @@ namespace UV8D
                         }
                 }
             }
+            brush.Dispose();
         }
 
         /// <summary>
@@ -497,6 +498,7 @@ namespace UV8D
                 }
 
             }
+            brush.Dispose();
         }
         #endregion
     }

@@ -129,6 +129,7 @@ namespace UV8D
 					break;
 				}
 			}
+			brush.Dispose();
 		}
 
 		private void cmb_Main_SelectedIndexChanged(object sender, EventArgs e)
