@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
+using System.Globalization;
 
 namespace UV8D
 {
@@ -776,273 +777,44 @@ namespace UV8D
         }
 
         /// <summary>
-        /// 初始化窗体
+        /// Reads a 4-byte frequency from DataList at nBegin, most significant byte first. It
+        /// returns the value with five decimals in the NumFormat culture. All four bytes at 0xFF
+        /// means unset and yields "". Any other mix, including one that is partly 0xFF, is
+        /// converted.
         /// </summary>
-        private void InitForm()
+        private string GetFrequency(int nBegin)
         {
-            InitGrid();
 
-            //信道列表的下拉框
-            cmb_Main.DropDownStyle = ComboBoxStyle.DropDownList;
-            // The combo stays hidden until a handler shows it. DropDownList allows only items from
-            // the list to be chosen.
-            cmb_Main.Visible = false;
-            // Handlers are added, not replaced, so calling InitForm more than once would run each
-            // handler once per call.
-            cmb_Main.SelectedIndexChanged += new EventHandler(cmb_Main_SelectedIndexChanged);
-            cmb_Main.LostFocus += new EventHandler(cmb_Main_LostFocus);
-            // Only the channel-list combo also handles KeyPress.
-            cmb_Main.KeyPress += new KeyPressEventHandler(cmb_Main_KeyPress);
-            // As a child of the grid, the combo's Location is relative to the grid's client area.
-            dgvMain.Controls.Add(cmb_Main);
-
-            //左侧配置的下拉框
-            cmb_ConfigurationLeft.DropDownStyle = ComboBoxStyle.DropDownList;
-            cmb_ConfigurationLeft.Visible = false;
-            cmb_ConfigurationLeft.SelectedIndexChanged += new EventHandler(cmb_ConfigurationLeft_SelectedIndexChanged);
-            cmb_ConfigurationLeft.LostFocus += new EventHandler(cmb_ConfigurationLeft_LostFocus);
-            dgvConfigurationLeft.Controls.Add(cmb_ConfigurationLeft);
-
-            //右侧配置的下拉框
-            cmb_ConfigurationRight.DropDownStyle = ComboBoxStyle.DropDownList;
-            cmb_ConfigurationRight.Visible = false;
-            cmb_ConfigurationRight.SelectedIndexChanged += new EventHandler(cmb_ConfigurationRight_SelectedIndexChanged);
-            cmb_ConfigurationRight.LostFocus += new EventHandler(cmb_ConfigurationRight_LostFocus);
-            dgvConfigurationRight.Controls.Add(cmb_ConfigurationRight);
-
-            //频率模式的下拉框
-            cmb_VFOMode.DropDownStyle = ComboBoxStyle.DropDownList;
-            cmb_VFOMode.Visible = false;
-            cmb_VFOMode.SelectedIndexChanged += new EventHandler(cmb_VFOMode_SelectedIndexChanged);
-            cmb_VFOMode.LostFocus += new EventHandler(cmb_VFOMode_LostFocus);
-            dgvVFOMode.Controls.Add(cmb_VFOMode);
-
-            //频率信道的下拉框
-            cmb_VFOCh.DropDownStyle = ComboBoxStyle.DropDownList;
-            cmb_VFOCh.Visible = false;
-            cmb_VFOCh.SelectedIndexChanged += new EventHandler(cmb_VFOCh_SelectedIndexChanged);
-            cmb_VFOCh.LostFocus += new EventHandler(cmb_VFOCh_LostFocus);
-            dgvVFOCh.Controls.Add(cmb_VFOCh);
-
-            //频率设置的下拉框
-            cmb_VFOSetting.DropDownStyle = ComboBoxStyle.DropDownList;
-            cmb_VFOSetting.Visible = false;
-            cmb_VFOSetting.SelectedIndexChanged += new EventHandler(cmb_VFOSetting_SelectedIndexChanged);
-            cmb_VFOSetting.LostFocus += new EventHandler(cmb_VFOSetting_LostFocus);
-            dgvVFOSetting.Controls.Add(cmb_VFOSetting);
-        }
-
-        /// <summary>
-        /// 初始化表格
-        /// </summary>
-        private void InitGrid()
-        {
-            int i = 0;
-
-            dgvMain.RowHeadersWidth = 55;
-            dgvMain.RowCount = 999;
-            // The loop bounds here must match the RowCount values; indexing Rows past the count
-            // throws.
-            for (i = 0; i < 999; i++)
+            if (ShareData.DataList[nBegin] == 0xff && ShareData.DataList[nBegin + 1] == 0xff && ShareData.DataList[nBegin + 2] == 0xff && ShareData.DataList[nBegin + 3] == 0xff)
             {
-                dgvMain.Rows[i].Resizable = DataGridViewTriState.False;
+                return "";
             }
-
-            dgvConfigurationLeft.RowHeadersWidth = 200;
-            dgvConfigurationLeft.RowCount = 23;
-            dgvConfigurationRight.RowHeadersWidth = 200;
-            dgvConfigurationRight.RowCount = 23;
-            for (i = 0; i < 23; i++)
+            String result = "";
+            Int64 lfreq = 0;
+            CultureInfo r_info = null;
+            if (ShareData.NumFormat == 1)
             {
-                dgvConfigurationLeft.Rows[i].Resizable = DataGridViewTriState.False;
-                dgvConfigurationRight.Rows[i].Resizable = DataGridViewTriState.False;
-            }
-
-            dgvVFOMode.RowHeadersWidth = 150;
-            dgvVFOMode.RowCount = 1;
-            dgvVFOMode.Rows[0].Resizable = DataGridViewTriState.False;
-
-            dgvVFOCh.RowHeadersWidth = 150;
-            dgvVFOCh.RowCount = 1;
-            dgvVFOCh.Rows[0].Resizable = DataGridViewTriState.False;
-
-            dgvVFOSetting.RowHeadersWidth = 150;
-            dgvVFOSetting.RowCount = 10;
-            for (i = 0; i < 10; i++)
-            {
-                dgvVFOSetting.Rows[i].Resizable = DataGridViewTriState.False;
-            }
-
-            dgvCall.RowHeadersWidth = 100;
-            // The 20 call rows match the 6-byte code and name tables read by GetCode and
-            // GetCallName.
-            dgvCall.RowCount = 20;
-            for (i = 0; i < 20; i++)
-            {
-                dgvCall.Rows[i].Resizable = DataGridViewTriState.False;
-            }
-
-            // This runs last because InitReadOnly indexes the rows created above; calling it
-            // earlier would throw.
-            InitReadOnly();
-        }
-
-        /// <summary>
-        /// 设置表格的只读单元
-        /// </summary>
-        private void InitReadOnly()
-        {
-            int i = 0;
-            //信道列表只有第一列可以直接编辑，并且不能排序
-            for (i = 0; i < 9; i++)
-            {
-                // This assumes dgvMain has at least 9 columns. Only column 0 stays editable.
-                // Sorting is disabled on every column, so header clicks cannot reorder the rows.
-                if (i != 0)
-                {
-                    // The cells are locked one by one rather than through the column: Mono keeps
-                    // every cell of a read-only column locked, even one that CheckValue or
-                    // LoadConfig unlocks again, so TX and names could never be typed in.
-                    for (int row = 0; row < 999; row++)
-                    {
-                        dgvMain[i, row].ReadOnly = true;
-                    }
-                }
-                dgvMain.Columns[i].SortMode = DataGridViewColumnSortMode.NotSortable;
-            }
-
-            for (i = 0; i < 23; i++)
-            {
-                // In the right configuration grid, only rows 10 and 11 of column 0 can be typed
-                // into. The left grid gets no read-only cells here.
-                if (i != 10 && i != 11)
-                {
-                    dgvConfigurationRight[0, i].ReadOnly = true;
-                }
-            }
-
-            for (i = 0; i < 10; i++)
-            {
-                // In the VFO settings grid, rows 0 and 1 stay editable in both columns; the other
-                // rows are locked in columns 0 and 1.
-                if (i != 0 && i != 1)
-                {
-                    dgvVFOSetting[0, i].ReadOnly = true;
-                    dgvVFOSetting[1, i].ReadOnly = true;
-                }
-            }
-        }
-
-        /// <summary>
-        /// 初始化下拉框
-        /// </summary>
-        private void InitCombobox()
-        {
-            int i = 0;
-            if (ShareData.English)
-            {
-                // Each list is cleared first, so calling this again does not duplicate items.
-                cmbPF1DEFI.Items.Clear();
-                cmbPF1DEFI.Items.Add("Select Call");
-                cmbPF1DEFI.Items.Add("Vice-Fre TX");
-
-                cmbPF2Long.Items.Clear();
-                cmbPF3Long.Items.Clear();
-                cmbPF2Slight.Items.Clear();
-                cmbPF3Slight.Items.Clear();
-
-                // Both language branches add the same functions in the same order, so an item
-                // index means the same function in either language. Keep the two lists in step.
-                cmbPF2Long.Items.Add("UNDEF");
-                cmbPF3Long.Items.Add("UNDEF");
-                cmbPF2Long.Items.Add("Scan");
-                cmbPF3Long.Items.Add("Scan");
-                cmbPF2Long.Items.Add("Lamp");
-                cmbPF3Long.Items.Add("Lamp");
-                cmbPF2Long.Items.Add("Alarm");
-                cmbPF3Long.Items.Add("Alarm");
-                cmbPF2Long.Items.Add("SOS");
-                cmbPF3Long.Items.Add("SOS");
-                cmbPF2Long.Items.Add("Radio");
-                cmbPF3Long.Items.Add("Radio");
-                cmbPF2Long.Items.Add("Mute");
-                cmbPF3Long.Items.Add("Mute");
-
-                cmbPF2Slight.Items.Add("UNDEF");
-                cmbPF3Slight.Items.Add("UNDEF");
-                cmbPF2Slight.Items.Add("Scan");
-                cmbPF3Slight.Items.Add("Scan");
-                cmbPF2Slight.Items.Add("Lamp");
-                cmbPF3Slight.Items.Add("Lamp");
-                cmbPF2Slight.Items.Add("Alarm");
-                cmbPF3Slight.Items.Add("Alarm");
-                cmbPF2Slight.Items.Add("SOS");
-                cmbPF3Slight.Items.Add("SOS");
-                cmbPF2Slight.Items.Add("Radio");
-                cmbPF3Slight.Items.Add("Radio");
-                cmbPF2Slight.Items.Add("Mute");
-                cmbPF3Slight.Items.Add("Mute");
-                // Only the short-press lists get this eighth item at index 7; the long-press lists
-                // stop at index 6.
-                cmbPF2Slight.Items.Add("Select Call");
-                cmbPF3Slight.Items.Add("Select Call");
-
-                cmbCurrentGroup.Items.Clear();
-                // Groups show as 1-20, so the item index equals the group number minus 1.
-                for (i = 0; i < 20; i++)
-                {
-                    cmbCurrentGroup.Items.Add((i + 1).ToString());
-                }
+                r_info = new CultureInfo("zh-CN");
             }
             else
             {
-                cmbPF1DEFI.Items.Clear();
-                cmbPF1DEFI.Items.Add("选呼");
-                cmbPF1DEFI.Items.Add("副频发射");
-
-                cmbPF2Long.Items.Clear();
-                cmbPF3Long.Items.Clear();
-                cmbPF2Slight.Items.Clear();
-                cmbPF3Slight.Items.Clear();
-
-                cmbPF2Long.Items.Add("无定义");
-                cmbPF3Long.Items.Add("无定义");
-                cmbPF2Long.Items.Add("扫描");
-                cmbPF3Long.Items.Add("扫描");
-                cmbPF2Long.Items.Add("长灯");
-                cmbPF3Long.Items.Add("长灯");
-                cmbPF2Long.Items.Add("远程报警");
-                cmbPF3Long.Items.Add("远程报警");
-                cmbPF2Long.Items.Add("SOS报警");
-                cmbPF3Long.Items.Add("SOS报警");
-                cmbPF2Long.Items.Add("收音机");
-                cmbPF3Long.Items.Add("收音机");
-                cmbPF2Long.Items.Add("静噪");
-                cmbPF3Long.Items.Add("静噪");
-
-                cmbPF2Slight.Items.Add("无定义");
-                cmbPF3Slight.Items.Add("无定义");
-                cmbPF2Slight.Items.Add("扫描");
-                cmbPF3Slight.Items.Add("扫描");
-                cmbPF2Slight.Items.Add("长灯");
-                cmbPF3Slight.Items.Add("长灯");
-                cmbPF2Slight.Items.Add("远程报警");
-                cmbPF3Slight.Items.Add("远程报警");
-                cmbPF2Slight.Items.Add("SOS报警");
-                cmbPF3Slight.Items.Add("SOS报警");
-                cmbPF2Slight.Items.Add("收音机");
-                cmbPF3Slight.Items.Add("收音机");
-                cmbPF2Slight.Items.Add("静噪");
-                cmbPF3Slight.Items.Add("静噪");
-                cmbPF2Slight.Items.Add("选呼");
-                cmbPF3Slight.Items.Add("选呼");
-
-                cmbCurrentGroup.Items.Clear();
-                for (i = 0; i < 20; i++)
-                {
-                    cmbCurrentGroup.Items.Add((i + 1).ToString());
-                }
+                r_info = new CultureInfo("de-DE");
             }
+
+            // Each byte becomes two hex digits, and the eight digits are parsed as one number.
+            // Example: bytes 00 DD 40 A0 give "00DD40A0", which is 14500000, shown as 145.00000
+            // under zh-CN or 145,00000 under de-DE.
+            result = string.Format("{0:X2}{1:X2}{2:X2}{3:X2}", ShareData.DataList[nBegin],
+                ShareData.DataList[nBegin + 1],
+                ShareData.DataList[nBegin + 2],
+                ShareData.DataList[nBegin + 3]);
+            // Int64 lets values above 0x7FFFFFFF parse as positive numbers. Int32 with HexNumber
+            // would read eight digits with the top bit set as a negative value.
+            lfreq = Int64.Parse(result, System.Globalization.NumberStyles.HexNumber);
+            // Dividing by 100000.0 puts the last five decimal digits after the separator.
+            result = string.Format(r_info, "{0:F5}", lfreq / 100000.0);
+            
+            return result;
         }
         #endregion
     }

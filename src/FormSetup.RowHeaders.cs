@@ -1,5 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
+using System.Globalization;
 
 namespace UV8D
 {
@@ -497,6 +498,241 @@ namespace UV8D
                         }
                 }
 
+            }
+            brush.Dispose();
+        }
+
+        //行序号--通道
+        private void dgvMain_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
+        {
+            DataGridView gridView = sender as DataGridView;//得到datagridview对象
+            SolidBrush forColor = new SolidBrush(gridView.RowHeadersDefaultCellStyle.ForeColor);//索引的前景颜色
+            // Row numbers are 1-based. The x offset drops from 20 to 17 to 12 as the number gains
+            // digits, so the labels keep roughly the same right edge.
+            if ((e.RowIndex + 1) > 0 && (e.RowIndex + 1) < 10)
+            {
+                e.Graphics.DrawString((e.RowIndex + 1).ToString(System.Globalization.CultureInfo.CurrentUICulture), //行索引
+                  gridView.DefaultCellStyle.Font,
+                  forColor,
+                  e.RowBounds.Location.X + 20, //行头宽度-单行 
+                  e.RowBounds.Location.Y + 4);
+            }
+            else if ((e.RowIndex + 1) >= 10 && (e.RowIndex + 1) < 100)
+            {
+                e.Graphics.DrawString((e.RowIndex + 1).ToString(System.Globalization.CultureInfo.CurrentUICulture), //行索引
+                  gridView.DefaultCellStyle.Font,
+                  forColor,
+                  e.RowBounds.Location.X + 17, //行头宽度-单行 
+                  e.RowBounds.Location.Y + 4);
+            }
+            else
+            {
+                e.Graphics.DrawString((e.RowIndex + 1).ToString(System.Globalization.CultureInfo.CurrentUICulture), //行索引
+                  gridView.DefaultCellStyle.Font,
+                  forColor,
+                  e.RowBounds.Location.X + 12, //行头宽度-单行 
+                  e.RowBounds.Location.Y + 4);
+            }
+            forColor.Dispose();
+        }
+
+        private void dgvCall_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
+        {
+            DataGridView gridView = sender as DataGridView;//得到datagridview对象
+            SolidBrush forColor = new SolidBrush(gridView.RowHeadersDefaultCellStyle.ForeColor);//索引的前景颜色
+            // Same as dgvMain, with offsets 40 and 37; numbers of three or more digits also use
+            // 37.
+            if ((e.RowIndex + 1) > 0 && (e.RowIndex + 1) < 10)
+            {
+                e.Graphics.DrawString((e.RowIndex + 1).ToString(System.Globalization.CultureInfo.CurrentUICulture),//行索引
+                  gridView.DefaultCellStyle.Font,
+                  forColor,
+                  e.RowBounds.Location.X + 40,//行头宽度-单行 
+                  e.RowBounds.Location.Y + 4);
+            }
+            else
+            {
+                e.Graphics.DrawString((e.RowIndex + 1).ToString(System.Globalization.CultureInfo.CurrentUICulture),//行索引
+                 gridView.DefaultCellStyle.Font,
+                 forColor,
+                 e.RowBounds.Location.X + 37,//行头宽度-单行 
+                 e.RowBounds.Location.Y + 4);
+            }
+            forColor.Dispose();
+        }
+        //VFO模式表
+        private void dgvVFOMode_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
+        {
+            DataGridView gridView = sender as DataGridView;//得到datagridview对象
+            string strTemp = "";
+            SolidBrush forColor = new SolidBrush(gridView.RowHeadersDefaultCellStyle.ForeColor);//索引的前景颜色
+            // The header shows a fixed label instead of a number. The offset differs per language
+            // because the two labels differ in width.
+            if (ShareData.English)
+            {
+                strTemp = "Working Mode";
+                e.Graphics.DrawString(strTemp.ToString(System.Globalization.CultureInfo.CurrentUICulture),//行索引
+                  gridView.DefaultCellStyle.Font,
+                  forColor,
+                  e.RowBounds.Location.X + 30,//行头宽度-单行 
+                  e.RowBounds.Location.Y + 4);
+            }
+            else
+            {
+                strTemp = "工作模式";
+                e.Graphics.DrawString(strTemp.ToString(System.Globalization.CultureInfo.CurrentUICulture),//行索引
+                  gridView.DefaultCellStyle.Font,
+                  forColor,
+                  e.RowBounds.Location.X + 40,//行头宽度-单行 
+                  e.RowBounds.Location.Y + 4);
+            }
+            forColor.Dispose();
+        }
+        private void dgvVFOCh_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
+        {
+            DataGridView gridView = sender as DataGridView;//得到datagridview对象
+            string strTemp = "";
+            SolidBrush forColor = new SolidBrush(gridView.RowHeadersDefaultCellStyle.ForeColor);//索引的前景颜色
+            if (ShareData.English)
+            {
+                strTemp = "Work CH";
+                e.Graphics.DrawString(strTemp.ToString(System.Globalization.CultureInfo.CurrentUICulture),//行索引
+                  gridView.DefaultCellStyle.Font,
+                  forColor,
+                  e.RowBounds.Location.X + 45,//行头宽度-单行 
+                  e.RowBounds.Location.Y + 4);
+            }
+            else
+            {
+                strTemp = "工作信道";
+                e.Graphics.DrawString(strTemp.ToString(System.Globalization.CultureInfo.CurrentUICulture),//行索引
+                  gridView.DefaultCellStyle.Font,
+                  forColor,
+                  e.RowBounds.Location.X + 40,//行头宽度-单行 
+                  e.RowBounds.Location.Y + 4);
+            }
+            forColor.Dispose();
+        }
+
+        /// <summary>
+        /// Draws the row header labels for the right grid in the current language. Row indices must
+        /// stay in step with the rows handled in cmb_ConfigurationRight_SelectedIndexChanged and
+        /// the password rows 10 and 11.
+        /// </summary>
+        private void dgvConfigurationRight_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
+        {
+            DataGridView dataGridView = sender as DataGridView;
+            string text = "";
+            SolidBrush brush = new SolidBrush(dataGridView.RowHeadersDefaultCellStyle.ForeColor);
+            if (ShareData.English)
+            {
+                switch (e.RowIndex)
+                {
+                case 0:
+                    text = "DTMF Transmit time";
+                    // The X offsets are set by hand for each label so each one sits inside the
+                    // header. A longer label needs a smaller offset; row 9 in English uses none.
+                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, (float)(e.RowBounds.Location.X + 35), (float)(e.RowBounds.Location.Y + 4));
+                    break;
+                case 1:
+                    text = "DTMF Interval time";
+                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, (float)(e.RowBounds.Location.X + 35), (float)(e.RowBounds.Location.Y + 4));
+                    break;
+                case 2:
+                    text = "ALERT";
+                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, (float)(e.RowBounds.Location.X + 70), (float)(e.RowBounds.Location.Y + 4));
+                    break;
+                case 3:
+                    text = "RPT Tone";
+                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, (float)(e.RowBounds.Location.X + 60), (float)(e.RowBounds.Location.Y + 4));
+                    break;
+                case 4:
+                    text = "Hold time of repeat";
+                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, (float)(e.RowBounds.Location.X + 35), (float)(e.RowBounds.Location.Y + 4));
+                    break;
+                case 5:
+                    text = "SCAN-DET";
+                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, (float)(e.RowBounds.Location.X + 60), (float)(e.RowBounds.Location.Y + 4));
+                    break;
+                case 6:
+                    text = "SC-QT";
+                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, (float)(e.RowBounds.Location.X + 70), (float)(e.RowBounds.Location.Y + 4));
+                    break;
+                case 7:
+                    text = "Sub-Frequency Mute Setting";
+                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, (float)(e.RowBounds.Location.X + 18), (float)(e.RowBounds.Location.Y + 4));
+                    break;
+                case 8:
+                    text = "PONMSG";
+                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, (float)(e.RowBounds.Location.X + 70), (float)(e.RowBounds.Location.Y + 4));
+                    break;
+                case 9:
+                    text = "Cancel Squelch When Press PTT";
+                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, e.RowBounds.Location.X, (float)(e.RowBounds.Location.Y + 4));
+                    break;
+                case 10:
+                    text = "Mode Switch Password";
+                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, (float)(e.RowBounds.Location.X + 35), (float)(e.RowBounds.Location.Y + 4));
+                    break;
+                case 11:
+                    text = "Reset Password";
+                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, (float)(e.RowBounds.Location.X + 45), (float)(e.RowBounds.Location.Y + 4));
+                    break;
+                }
+            }
+            else
+            {
+                switch (e.RowIndex)
+                {
+                case 0:
+                    text = "DTMF码长";
+                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, (float)(e.RowBounds.Location.X + 60), (float)(e.RowBounds.Location.Y + 4));
+                    break;
+                case 1:
+                    text = "DTMF码距";
+                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, (float)(e.RowBounds.Location.X + 60), (float)(e.RowBounds.Location.Y + 4));
+                    break;
+                case 2:
+                    text = "单音频脉冲频率";
+                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, (float)(e.RowBounds.Location.X + 40), (float)(e.RowBounds.Location.Y + 4));
+                    break;
+                case 3:
+                    text = "中转回执音";
+                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, (float)(e.RowBounds.Location.X + 50), (float)(e.RowBounds.Location.Y + 4));
+                    break;
+                case 4:
+                    text = "中维保持时间";
+                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, (float)(e.RowBounds.Location.X + 55), (float)(e.RowBounds.Location.Y + 4));
+                    break;
+                case 5:
+                    text = "扫描亚音检测";
+                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, (float)(e.RowBounds.Location.X + 55), (float)(e.RowBounds.Location.Y + 4));
+                    break;
+                case 6:
+                    text = "扫描亚音保存类型";
+                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, (float)(e.RowBounds.Location.X + 40), (float)(e.RowBounds.Location.Y + 4));
+                    break;
+                case 7:
+                    text = "副频静音设置";
+                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, (float)(e.RowBounds.Location.X + 50), (float)(e.RowBounds.Location.Y + 4));
+                    break;
+                case 8:
+                    text = "开机显示";
+                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, (float)(e.RowBounds.Location.X + 60), (float)(e.RowBounds.Location.Y + 4));
+                    break;
+                case 9:
+                    text = "PTT取消静噪";
+                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, (float)(e.RowBounds.Location.X + 50), (float)(e.RowBounds.Location.Y + 4));
+                    break;
+                case 10:
+                    text = "模式转换密码";
+                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, (float)(e.RowBounds.Location.X + 50), (float)(e.RowBounds.Location.Y + 4));
+                    break;
+                case 11:
+                    text = "整机初始化密码";
+                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, (float)(e.RowBounds.Location.X + 40), (float)(e.RowBounds.Location.Y + 4));
+                    break;
+                }
             }
             brush.Dispose();
         }
