@@ -954,7 +954,7 @@ namespace UV8D
                             // cutOverflow false gives the whole cell's bounds even when the cell
                             // is partly scrolled out. A cell that is not displayed at all yields
                             // an empty rectangle, which would size the combo to zero.
-                            Rectangle Mr1 = dgv_Temp.GetCellDisplayRectangle(dgv_Temp.CurrentCell.ColumnIndex, dgv_Temp.CurrentCell.RowIndex, false);
+                            Rectangle cellBounds = dgv_Temp.GetCellDisplayRectangle(dgv_Temp.CurrentCell.ColumnIndex, dgv_Temp.CurrentCell.RowIndex, false);
 
                             // The list is loaded before Text is set, so the cell's current value
                             // can match one of the fresh items.
@@ -966,10 +966,10 @@ namespace UV8D
                                 selectStr = dgv_Temp.CurrentCell.Value.ToString();
                             }
                             cmb_Main.Text = selectStr;
-                            cmb_Main.Left = Mr1.Left;
-                            cmb_Main.Top = Mr1.Top;
-                            cmb_Main.Width = Mr1.Width;
-                            cmb_Main.Height = Mr1.Height;
+                            cmb_Main.Left = cellBounds.Left;
+                            cmb_Main.Top = cellBounds.Top;
+                            cmb_Main.Width = cellBounds.Width;
+                            cmb_Main.Height = cellBounds.Height;
                             dgv_Temp.Focus();
                             // The combo is made visible before Focus is called, because a hidden
                             // control cannot take focus.
@@ -999,7 +999,7 @@ namespace UV8D
                         // row.
                         if (configurationLeftColumn == 0)
                         {
-                            Rectangle Mr1 = dgv_Temp.GetCellDisplayRectangle(dgv_Temp.CurrentCell.ColumnIndex, dgv_Temp.CurrentCell.RowIndex, false);
+                            Rectangle cellBounds = dgv_Temp.GetCellDisplayRectangle(dgv_Temp.CurrentCell.ColumnIndex, dgv_Temp.CurrentCell.RowIndex, false);
 
                             LoadComboBox(cmb_ConfigurationLeft, index);
 
@@ -1009,10 +1009,10 @@ namespace UV8D
                                 selectStr = dgv_Temp.CurrentCell.Value.ToString();
                             }
                             cmb_ConfigurationLeft.Text = selectStr;
-                            cmb_ConfigurationLeft.Left = Mr1.Left;
-                            cmb_ConfigurationLeft.Top = Mr1.Top;
-                            cmb_ConfigurationLeft.Width = Mr1.Width;
-                            cmb_ConfigurationLeft.Height = Mr1.Height;
+                            cmb_ConfigurationLeft.Left = cellBounds.Left;
+                            cmb_ConfigurationLeft.Top = cellBounds.Top;
+                            cmb_ConfigurationLeft.Width = cellBounds.Width;
+                            cmb_ConfigurationLeft.Height = cellBounds.Height;
                             dgv_Temp.Focus();
                             cmb_ConfigurationLeft.Visible = true;
                             cmb_ConfigurationLeft.Focus();
@@ -1038,7 +1038,7 @@ namespace UV8D
                         // drop-down. Later rows behave like other columns and hide it.
                         if (configurationRightColumn == 0 && configurationRightRow <= 9)
                         {
-                            Rectangle Mr1 = dgv_Temp.GetCellDisplayRectangle(dgv_Temp.CurrentCell.ColumnIndex, dgv_Temp.CurrentCell.RowIndex, false);
+                            Rectangle cellBounds = dgv_Temp.GetCellDisplayRectangle(dgv_Temp.CurrentCell.ColumnIndex, dgv_Temp.CurrentCell.RowIndex, false);
 
                             LoadComboBox(cmb_ConfigurationRight, index);
 
@@ -1048,10 +1048,10 @@ namespace UV8D
                                 selectStr = dgv_Temp.CurrentCell.Value.ToString();
                             }
                             cmb_ConfigurationRight.Text = selectStr;
-                            cmb_ConfigurationRight.Left = Mr1.Left;
-                            cmb_ConfigurationRight.Top = Mr1.Top;
-                            cmb_ConfigurationRight.Width = Mr1.Width;
-                            cmb_ConfigurationRight.Height = Mr1.Height;
+                            cmb_ConfigurationRight.Left = cellBounds.Left;
+                            cmb_ConfigurationRight.Top = cellBounds.Top;
+                            cmb_ConfigurationRight.Width = cellBounds.Width;
+                            cmb_ConfigurationRight.Height = cellBounds.Height;
                             dgv_Temp.Focus();
                             cmb_ConfigurationRight.Visible = true;
                             cmb_ConfigurationRight.Focus();
@@ -1076,7 +1076,7 @@ namespace UV8D
                         // Columns 0 and 1 of the VFO mode grid get a drop-down.
                         if (VFOModeColumn == 0 || VFOModeColumn == 1)
                         {
-                            Rectangle Mr1 = dgv_Temp.GetCellDisplayRectangle(dgv_Temp.CurrentCell.ColumnIndex, dgv_Temp.CurrentCell.RowIndex, false);
+                            Rectangle cellBounds = dgv_Temp.GetCellDisplayRectangle(dgv_Temp.CurrentCell.ColumnIndex, dgv_Temp.CurrentCell.RowIndex, false);
 
                             LoadComboBox(cmb_VFOMode, index);
 
@@ -1086,10 +1086,10 @@ namespace UV8D
                                 selectStr = dgv_Temp.CurrentCell.Value.ToString();
                             }
                             cmb_VFOMode.Text = selectStr;
-                            cmb_VFOMode.Left = Mr1.Left;
-                            cmb_VFOMode.Top = Mr1.Top;
-                            cmb_VFOMode.Width = Mr1.Width;
-                            cmb_VFOMode.Height = Mr1.Height;
+                            cmb_VFOMode.Left = cellBounds.Left;
+                            cmb_VFOMode.Top = cellBounds.Top;
+                            cmb_VFOMode.Width = cellBounds.Width;
+                            cmb_VFOMode.Height = cellBounds.Height;
                             dgv_Temp.Focus();
                             cmb_VFOMode.Visible = true;
                             cmb_VFOMode.Focus();
@@ -1114,7 +1114,7 @@ namespace UV8D
                         // Columns 0 and 1 of the VFO channel grid get a drop-down.
                         if (VFOChColumn == 0 || VFOChColumn == 1)
                         {
-                            Rectangle Mr1 = dgv_Temp.GetCellDisplayRectangle(dgv_Temp.CurrentCell.ColumnIndex, dgv_Temp.CurrentCell.RowIndex, false);
+                            Rectangle cellBounds = dgv_Temp.GetCellDisplayRectangle(dgv_Temp.CurrentCell.ColumnIndex, dgv_Temp.CurrentCell.RowIndex, false);
 
                             LoadComboBox(cmb_VFOCh, index);
 
@@ -1124,10 +1124,10 @@ namespace UV8D
                                 selectStr = dgv_Temp.CurrentCell.Value.ToString();
                             }
                             cmb_VFOCh.Text = selectStr;
-                            cmb_VFOCh.Left = Mr1.Left;
-                            cmb_VFOCh.Top = Mr1.Top;
-                            cmb_VFOCh.Width = Mr1.Width;
-                            cmb_VFOCh.Height = Mr1.Height;
+                            cmb_VFOCh.Left = cellBounds.Left;
+                            cmb_VFOCh.Top = cellBounds.Top;
+                            cmb_VFOCh.Width = cellBounds.Width;
+                            cmb_VFOCh.Height = cellBounds.Height;
                             dgv_Temp.Focus();
                             cmb_VFOCh.Visible = true;
                             cmb_VFOCh.Focus();
@@ -1155,7 +1155,7 @@ namespace UV8D
                         {
                             if (VFOSettingColumn == 0 || VFOSettingColumn == 1)
                             {
-                                Rectangle Mr1 = dgv_Temp.GetCellDisplayRectangle(dgv_Temp.CurrentCell.ColumnIndex, dgv_Temp.CurrentCell.RowIndex, false);
+                                Rectangle cellBounds = dgv_Temp.GetCellDisplayRectangle(dgv_Temp.CurrentCell.ColumnIndex, dgv_Temp.CurrentCell.RowIndex, false);
 
                                 LoadComboBox(cmb_VFOSetting, index);
 
@@ -1165,10 +1165,10 @@ namespace UV8D
                                     selectStr = dgv_Temp.CurrentCell.Value.ToString();
                                 }
                                 cmb_VFOSetting.Text = selectStr;
-                                cmb_VFOSetting.Left = Mr1.Left;
-                                cmb_VFOSetting.Top = Mr1.Top;
-                                cmb_VFOSetting.Width = Mr1.Width;
-                                cmb_VFOSetting.Height = Mr1.Height;
+                                cmb_VFOSetting.Left = cellBounds.Left;
+                                cmb_VFOSetting.Top = cellBounds.Top;
+                                cmb_VFOSetting.Width = cellBounds.Width;
+                                cmb_VFOSetting.Height = cellBounds.Height;
                                 dgv_Temp.Focus();
                                 cmb_VFOSetting.Visible = true;
                                 cmb_VFOSetting.Focus();

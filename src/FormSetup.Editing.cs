@@ -650,13 +650,12 @@ namespace UV8D
                     strValue = "关";
                 }
             }
-            string str1 = "";
-            string str2 = "";
-            int int1 = 0;
-            int int2 = 0;
-            byte byte1 = 0;
-            double double1 = 0;
-            StringBuilder sbTemp = new StringBuilder();
+            string text = "";
+            string digits = "";
+            int high = 0;
+            int code = 0;
+            byte low = 0;
+            double tone = 0;
             System.Globalization.CultureInfo ci = null;
             if (ShareData.NumFormat == 1)
             {
@@ -666,60 +665,60 @@ namespace UV8D
             {
                 ci = new System.Globalization.CultureInfo("de-DE");
             }
-            str1 = strValue.ToUpper();
+            text = strValue.ToUpper();
             // An empty item list, or a match with the first item, leaves both bytes 0. This is the
             // same 00 00 that ClearValue writes for None.
-            if (cmbTemp.Items.Count <= 0 || str1 == cmbTemp.Items[0].ToString().ToUpper())
+            if (cmbTemp.Items.Count <= 0 || text == cmbTemp.Items[0].ToString().ToUpper())
             {
-                byte1 = 0;
-                int1 = 0;
+                low = 0;
+                high = 0;
                 dgvTemp[col, row].Value = strValue;
             }
             else
             {
-                if (str1.Substring(0, 1) == "D")  //DCS码
+                if (text.Substring(0, 1) == "D")  //DCS码
                 {
-                    if (str1.Substring(str1.Length - 1, 1) == "N" || str1.Substring(str1.Length - 1, 1) == "I")
+                    if (text.Substring(text.Length - 1, 1) == "N" || text.Substring(text.Length - 1, 1) == "I")
                     {
-                        str2 = str1;
+                        digits = text;
                         try
                         {
-                            str2 = str2.Substring(1, (str2.Length - 2));
-                            int1 = int.Parse(str2);
+                            digits = digits.Substring(1, (digits.Length - 2));
+                            high = int.Parse(digits);
                         }
                         catch
                         {
-                            int1 = 0;
+                            high = 0;
                         }
                         // Codes above 777 are capped at D777. A body that is not a number, as in
                         // "DN", becomes D000.
-                        if (int1 > 777)
+                        if (high > 777)
                         {
-                            int1 = 777;
+                            high = 777;
                         }
-                        if (str1.Substring(str1.Length - 1, 1) == "N")
+                        if (text.Substring(text.Length - 1, 1) == "N")
                         {
-                            dgvTemp[col, row].Value = string.Format("D{0:D3}N", int1);
+                            dgvTemp[col, row].Value = string.Format("D{0:D3}N", high);
                         }
-                        if (str1.Substring(str1.Length - 1, 1) == "I")
+                        if (text.Substring(text.Length - 1, 1) == "I")
                         {
-                            dgvTemp[col, row].Value = string.Format("D{0:D3}I", int1);
+                            dgvTemp[col, row].Value = string.Format("D{0:D3}I", high);
                         }
-                        int2 = ((int1 / 100) * 64) + ((int1 % 100) / 10 * 8) + (int1 % 10);
-                        int1 = ((int2 & 0x1F00) / 0x0100);
-                        int2 = int2 & 0x00FF;
-                        int1 &= 0x7F;
-                        int1 |= 0x40;
-                        byte1 = (byte)int2;
-                        if (str1.Substring(str1.Length - 1, 1) == "I")
+                        code = ((high / 100) * 64) + ((high % 100) / 10 * 8) + (high % 10);
+                        high = ((code & 0x1F00) / 0x0100);
+                        code = code & 0x00FF;
+                        high &= 0x7F;
+                        high |= 0x40;
+                        low = (byte)code;
+                        if (text.Substring(text.Length - 1, 1) == "I")
                         {
-                            int1 |= 0x20;
+                            high |= 0x20;
                         }
                     }
                     else
                     {
-                        byte1 = 0;
-                        int1 = 0;
+                        low = 0;
+                        high = 0;
                         if (ShareData.English)
                         {
                             strValue = "None";
@@ -735,46 +734,46 @@ namespace UV8D
                 {
                     try
                     {
-                        double1 = double.Parse(str1, ci);
+                        tone = double.Parse(text, ci);
                     }
                     catch
                     {
-                        double1 = 0;
+                        tone = 0;
                     }
-                    if (double1 <= 0)
+                    if (tone <= 0)
                     {
-                        str1 = string.Format(ci, "{0:F1}", 60.0);
-                        dgvTemp[col, row].Value = str1;
+                        text = string.Format(ci, "{0:F1}", 60.0);
+                        dgvTemp[col, row].Value = text;
                     }
                     else
                     {
                         // Positive values are clamped to 60.0..254.1. Zero, negative and
                         // unparsable text show 60.0.
-                        if (double1 < 60)
+                        if (tone < 60)
                         {
-                            double1 = 60;
+                            tone = 60;
                         }
-                        else if (double1 > 254.1)
+                        else if (tone > 254.1)
                         {
-                            double1 = 254.1;
+                            tone = 254.1;
                         }
                         // The cast truncates rather than rounds, so 88.59 is stored and shown as
                         // 88.5.
-                        int1 = (int)(double1 * 10);
-                        double1 = (int1 / 10.0);
-                        str2 = string.Format(ci,"{0:F1}", double1);
-                        dgvTemp[col, row].Value = str2;
-                        str1 = str2;
+                        high = (int)(tone * 10);
+                        tone = (high / 10.0);
+                        digits = string.Format(ci,"{0:F1}", tone);
+                        dgvTemp[col, row].Value = digits;
+                        text = digits;
                     }
                     // The tone is stored in tenths, with 0x80 marking it in the high byte. 88.5
                     // gives 885 = 0x375, stored as 83 75. The cap 254.1 gives 2541 = 0x9ED, stored
                     // as 89 ED.
-                    int2 = (int)(double.Parse(str1, ci) * 10);
-                    int1 = (int2 & 0x3F00);
-                    int1 = (int2 / 0x0100);
-                    int1 |= 0x80;
-                    int2 &= 0x00FF;
-                    byte1 = (byte)int2;
+                    code = (int)(double.Parse(text, ci) * 10);
+                    high = (code & 0x3F00);
+                    high = (code / 0x0100);
+                    high |= 0x80;
+                    code &= 0x00FF;
+                    low = (byte)code;
                 }
             }
             int BaseOffset = 0;
@@ -785,13 +784,13 @@ namespace UV8D
                 BaseOffset = (ShareData.cnChannelListStartH * 0x0100 + ShareData.cnChannelListStartL) + (row * 16);
                 if (col == 2)
                 {
-                    ShareData.DataList[BaseOffset + 8] = (byte)int1;
-                    ShareData.DataList[BaseOffset + 9] = byte1;
+                    ShareData.DataList[BaseOffset + 8] = (byte)high;
+                    ShareData.DataList[BaseOffset + 9] = low;
                 }
                 else
                 {
-                    ShareData.DataList[BaseOffset + 10] = (byte)int1;
-                    ShareData.DataList[BaseOffset + 11] = byte1;
+                    ShareData.DataList[BaseOffset + 10] = (byte)high;
+                    ShareData.DataList[BaseOffset + 11] = low;
                 }
 
             }
@@ -805,13 +804,13 @@ namespace UV8D
                     BaseOffset = 1032;
                     if (row == 2)
                     {
-                        ShareData.DataList[BaseOffset] = (byte)int1;
-                        ShareData.DataList[BaseOffset + 1] = byte1;
+                        ShareData.DataList[BaseOffset] = (byte)high;
+                        ShareData.DataList[BaseOffset + 1] = low;
                     }
                     if (row == 3)
                     {
-                        ShareData.DataList[BaseOffset + 2] = (byte)int1;
-                        ShareData.DataList[BaseOffset + 3] = byte1;
+                        ShareData.DataList[BaseOffset + 2] = (byte)high;
+                        ShareData.DataList[BaseOffset + 3] = low;
                     }
                 }
                 else
@@ -819,13 +818,13 @@ namespace UV8D
                     BaseOffset = 1096;
                     if (row == 2)
                     {
-                        ShareData.DataList[BaseOffset] = (byte)int1;
-                        ShareData.DataList[BaseOffset + 1] = byte1;
+                        ShareData.DataList[BaseOffset] = (byte)high;
+                        ShareData.DataList[BaseOffset + 1] = low;
                     }
                     if (row == 3)
                     {
-                        ShareData.DataList[BaseOffset + 2] = (byte)int1;
-                        ShareData.DataList[BaseOffset + 3] = byte1;
+                        ShareData.DataList[BaseOffset + 2] = (byte)high;
+                        ShareData.DataList[BaseOffset + 3] = low;
                     }
 
                 }
