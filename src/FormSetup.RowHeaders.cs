@@ -632,51 +632,51 @@ namespace UV8D
                     text = "DTMF Transmit time";
                     // The X offsets are set by hand for each label so each one sits inside the
                     // header. A longer label needs a smaller offset; row 9 in English uses none.
-                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, (float)(e.RowBounds.Location.X + 35), (float)(e.RowBounds.Location.Y + 4));
+                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 35, e.RowBounds.Location.Y + 4);
                     break;
                 case 1:
                     text = "DTMF Interval time";
-                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, (float)(e.RowBounds.Location.X + 35), (float)(e.RowBounds.Location.Y + 4));
+                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 35, e.RowBounds.Location.Y + 4);
                     break;
                 case 2:
                     text = "ALERT";
-                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, (float)(e.RowBounds.Location.X + 70), (float)(e.RowBounds.Location.Y + 4));
+                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 70, e.RowBounds.Location.Y + 4);
                     break;
                 case 3:
                     text = "RPT Tone";
-                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, (float)(e.RowBounds.Location.X + 60), (float)(e.RowBounds.Location.Y + 4));
+                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 60, e.RowBounds.Location.Y + 4);
                     break;
                 case 4:
                     text = "Hold time of repeat";
-                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, (float)(e.RowBounds.Location.X + 35), (float)(e.RowBounds.Location.Y + 4));
+                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 35, e.RowBounds.Location.Y + 4);
                     break;
                 case 5:
                     text = "SCAN-DET";
-                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, (float)(e.RowBounds.Location.X + 60), (float)(e.RowBounds.Location.Y + 4));
+                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 60, e.RowBounds.Location.Y + 4);
                     break;
                 case 6:
                     text = "SC-QT";
-                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, (float)(e.RowBounds.Location.X + 70), (float)(e.RowBounds.Location.Y + 4));
+                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 70, e.RowBounds.Location.Y + 4);
                     break;
                 case 7:
                     text = "Sub-Frequency Mute Setting";
-                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, (float)(e.RowBounds.Location.X + 18), (float)(e.RowBounds.Location.Y + 4));
+                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 18, e.RowBounds.Location.Y + 4);
                     break;
                 case 8:
                     text = "PONMSG";
-                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, (float)(e.RowBounds.Location.X + 70), (float)(e.RowBounds.Location.Y + 4));
+                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 70, e.RowBounds.Location.Y + 4);
                     break;
                 case 9:
                     text = "Cancel Squelch When Press PTT";
-                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, e.RowBounds.Location.X, (float)(e.RowBounds.Location.Y + 4));
+                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, e.RowBounds.Location.X, e.RowBounds.Location.Y + 4);
                     break;
                 case 10:
                     text = "Mode Switch Password";
-                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, (float)(e.RowBounds.Location.X + 35), (float)(e.RowBounds.Location.Y + 4));
+                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 35, e.RowBounds.Location.Y + 4);
                     break;
                 case 11:
                     text = "Reset Password";
-                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, (float)(e.RowBounds.Location.X + 45), (float)(e.RowBounds.Location.Y + 4));
+                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 45, e.RowBounds.Location.Y + 4);
                     break;
                 }
             }
@@ -686,51 +686,51 @@ namespace UV8D
                 {
                 case 0:
                     text = "DTMF码长";
-                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, (float)(e.RowBounds.Location.X + 60), (float)(e.RowBounds.Location.Y + 4));
+                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 60, e.RowBounds.Location.Y + 4);
                     break;
                 case 1:
                     text = "DTMF码距";
-                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, (float)(e.RowBounds.Location.X + 60), (float)(e.RowBounds.Location.Y + 4));
+                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 60, e.RowBounds.Location.Y + 4);
                     break;
                 case 2:
                     text = "单音频脉冲频率";
-                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, (float)(e.RowBounds.Location.X + 40), (float)(e.RowBounds.Location.Y + 4));
+                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 40, e.RowBounds.Location.Y + 4);
                     break;
                 case 3:
                     text = "中转回执音";
-                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, (float)(e.RowBounds.Location.X + 50), (float)(e.RowBounds.Location.Y + 4));
+                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 50, e.RowBounds.Location.Y + 4);
                     break;
                 case 4:
                     text = "中维保持时间";
-                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, (float)(e.RowBounds.Location.X + 55), (float)(e.RowBounds.Location.Y + 4));
+                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 55, e.RowBounds.Location.Y + 4);
                     break;
                 case 5:
                     text = "扫描亚音检测";
-                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, (float)(e.RowBounds.Location.X + 55), (float)(e.RowBounds.Location.Y + 4));
+                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 55, e.RowBounds.Location.Y + 4);
                     break;
                 case 6:
                     text = "扫描亚音保存类型";
-                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, (float)(e.RowBounds.Location.X + 40), (float)(e.RowBounds.Location.Y + 4));
+                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 40, e.RowBounds.Location.Y + 4);
                     break;
                 case 7:
                     text = "副频静音设置";
-                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, (float)(e.RowBounds.Location.X + 50), (float)(e.RowBounds.Location.Y + 4));
+                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 50, e.RowBounds.Location.Y + 4);
                     break;
                 case 8:
                     text = "开机显示";
-                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, (float)(e.RowBounds.Location.X + 60), (float)(e.RowBounds.Location.Y + 4));
+                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 60, e.RowBounds.Location.Y + 4);
                     break;
                 case 9:
                     text = "PTT取消静噪";
-                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, (float)(e.RowBounds.Location.X + 50), (float)(e.RowBounds.Location.Y + 4));
+                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 50, e.RowBounds.Location.Y + 4);
                     break;
                 case 10:
                     text = "模式转换密码";
-                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, (float)(e.RowBounds.Location.X + 50), (float)(e.RowBounds.Location.Y + 4));
+                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 50, e.RowBounds.Location.Y + 4);
                     break;
                 case 11:
                     text = "整机初始化密码";
-                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, (float)(e.RowBounds.Location.X + 40), (float)(e.RowBounds.Location.Y + 4));
+                    e.Graphics.DrawString(text.ToString(CultureInfo.CurrentUICulture), dataGridView.DefaultCellStyle.Font, brush, e.RowBounds.Location.X + 40, e.RowBounds.Location.Y + 4);
                     break;
                 }
             }

@@ -158,7 +158,7 @@ namespace UV8D
                         {
                             szErrorMessage = "连接失败，检查是否已开机和连接端口！";
                         }
-                        RaiseInfoEvent(szErrorMessage, 1, true);
+                        RaiseInfoEvent(szErrorMessage, (int)InfoType.NormalInfo, true);
                         return;
                     }
 
@@ -236,7 +236,7 @@ namespace UV8D
             catch (Exception ex)
             {
                 ShareData.ErrorInfo = ex.Message;
-                RaiseInfoEvent(ex.Message, 1, true);
+                RaiseInfoEvent(ex.Message, (int)InfoType.NormalInfo, true);
             }
             finally
             {
@@ -245,11 +245,11 @@ namespace UV8D
                 WriteFile("Read.txt");
                 if (mbProgramSuccess)
                 {
-                    RaiseInfoEvent("", 4, true);
+                    RaiseInfoEvent("", (int)InfoType.ReadOver, true);
                 }
                 else
                 {
-                    RaiseInfoEvent(ShareData.ErrorInfo, 3, true);
+                    RaiseInfoEvent(ShareData.ErrorInfo, (int)InfoType.Record, true);
                 }
             }
         }
@@ -287,7 +287,7 @@ namespace UV8D
                         {
                             szErrorMessage = "连接失败，检查是否已开机和连接端口！";
                         }
-                        RaiseInfoEvent(szErrorMessage, 1, true);
+                        RaiseInfoEvent(szErrorMessage, (int)InfoType.NormalInfo, true);
                         return;
                     }
                     // The port is opened, held for one second, closed and opened again before the
@@ -305,7 +305,7 @@ namespace UV8D
                         {
                             szErrorMessage = "连接失败，检查是否已开机和连接端口！";
                         }
-                        RaiseInfoEvent(szErrorMessage, 1, true);
+                        RaiseInfoEvent(szErrorMessage, (int)InfoType.NormalInfo, true);
                         return;
                     }
                     Byte[] bToSend = null;
@@ -359,7 +359,7 @@ namespace UV8D
                         // The handler runs on this thread, so the session pauses until the user
                         // answers. A "no" answer is expected to set mbProgramStop, for example
                         // through StopThread. The session then ends here.
-                        RaiseInfoEvent(szErrorMessage, 5, false);
+                        RaiseInfoEvent(szErrorMessage, (int)InfoType.WriteOver, false);
                         if (mbProgramStop)
                         {
                             return;
@@ -371,7 +371,7 @@ namespace UV8D
                         // Without a confirmed link, the writes below send nothing.
                         if (CheckFrequency(out szErrorMessage) == false)
                         {
-                            RaiseInfoEvent(szErrorMessage, 2, true);
+                            RaiseInfoEvent(szErrorMessage, (int)InfoType.ErrorInfo, true);
                             return;
                         }
                     }
@@ -402,7 +402,7 @@ namespace UV8D
             catch (Exception ex)
             {
                 ShareData.ErrorInfo = ex.Message;
-                RaiseInfoEvent(ex.Message, 1, true);
+                RaiseInfoEvent(ex.Message, (int)InfoType.NormalInfo, true);
             }
             finally
             {
@@ -414,11 +414,11 @@ namespace UV8D
 
                 if (mbProgramSuccess)
                 {
-                    RaiseInfoEvent("", 4, true);
+                    RaiseInfoEvent("", (int)InfoType.ReadOver, true);
                 }
                 else
                 {
-                    RaiseInfoEvent(ShareData.ErrorInfo, 3, true);
+                    RaiseInfoEvent(ShareData.ErrorInfo, (int)InfoType.Record, true);
                 }
             }
         }
@@ -564,7 +564,7 @@ namespace UV8D
 
             if (mbProgramConfirm)
             {
-                SendData = new byte[(int)len];
+                SendData = new byte[len];
                 mbProgramConfirm = false;
                 mnProgramAddress = address;
                 mnProgramLength = len;
@@ -617,7 +617,7 @@ namespace UV8D
         {
             Byte[] bData4 = BitConverter.GetBytes(address);
 
-            if (readData[0] == 0x7D && readData[1] == 0x83 && readData[2] == 0x00 && readData[3] == (byte)(0X02) && readData[4] == bData4[1] && readData[5] == bData4[0])
+            if (readData[0] == 0x7D && readData[1] == 0x83 && readData[2] == 0x00 && readData[3] == 0x02 && readData[4] == bData4[1] && readData[5] == bData4[0])
             {
                 return true;
             }
@@ -641,7 +641,7 @@ namespace UV8D
         /// </summary>
         private bool CheckFrequency(out string errorInfo)
         {
-            int i, frequencyName;
+            int i, channelAddress;
             double f1 = 0, w1Start = 0, w1End = 0, w2Start = 0, w2End = 0, w3Start = 0, w3End = 0;
             double w4Start = 0, w4End = 0;
             Byte[] bRead4 = new Byte[4];
@@ -762,8 +762,8 @@ namespace UV8D
                 }
 
                 // Each channel record is 16 bytes long. RX is at offset 0 and TX at offset +4.
-                frequencyName = ShareData.cnChannelListStartH * 256 + ShareData.cnChannelListStartL + i * 16;
-                f1 = GetFrequency(frequencyName);
+                channelAddress = ShareData.cnChannelListStartH * 256 + ShareData.cnChannelListStartL + i * 16;
+                f1 = GetFrequency(channelAddress);
                 bError = false;
                 // A channel value outside RadioFreqLow..RadioFreqHigh skips the band test and is
                 // not listed. An empty value of FF FF FF FF reads as 0 and falls in this case when
@@ -817,7 +817,7 @@ namespace UV8D
                     }
                 }
                 bError = false;
-                f1 = GetFrequency(frequencyName + 4);
+                f1 = GetFrequency(channelAddress + 4);
                 if (!(f1 > ShareData.RadioFreqHigh || f1 < ShareData.RadioFreqLow))
                 {
                     if (!bError && bFreqValid1)
