@@ -652,19 +652,19 @@ namespace UV8D
             bool bFreqValid3 = false;
             bool bFreqValid4 = false;
             StringBuilder freqInfo = new StringBuilder();
-            StringBuilder cust = new StringBuilder();
+            StringBuilder txInfo = new StringBuilder();
 
             errorInfo = "";
 
             if (ShareData.English)
             {
                 freqInfo.Append("RX Freq=");
-                cust.Append(",TX Freq=");
+                txInfo.Append(",TX Freq=");
             }
             else
             {
                 freqInfo.Append("接收频率=");
-                cust.Append(",发射频率=");
+                txInfo.Append(",发射频率=");
             }
             // Each band uses 4 bytes: a 2-byte start and a 2-byte end. A band whose 4 bytes are
             // all zero is absent and is skipped.
@@ -679,10 +679,10 @@ namespace UV8D
                 freqInfo.Append("~");
                 freqInfo.Append(w1End);
                 freqInfo.Append(" ");
-                cust.Append(w1Start);
-                cust.Append("~");
-                cust.Append(w1End);
-                cust.Append(" ");
+                txInfo.Append(w1Start);
+                txInfo.Append("~");
+                txInfo.Append(w1End);
+                txInfo.Append(" ");
                 bFreqValid1 = true;
             }
 
@@ -696,10 +696,10 @@ namespace UV8D
                 freqInfo.Append("~");
                 freqInfo.Append(w2End);
                 freqInfo.Append(" ");
-                cust.Append(w2Start);
-                cust.Append("~");
-                cust.Append(w2End);
-                cust.Append(" ");
+                txInfo.Append(w2Start);
+                txInfo.Append("~");
+                txInfo.Append(w2End);
+                txInfo.Append(" ");
                 bFreqValid2 = true;
             }
 
@@ -713,10 +713,10 @@ namespace UV8D
                 freqInfo.Append("~");
                 freqInfo.Append(w3End);
                 freqInfo.Append(" ");
-                cust.Append(w3Start);
-                cust.Append("~");
-                cust.Append(w3End);
-                cust.Append(" ");
+                txInfo.Append(w3Start);
+                txInfo.Append("~");
+                txInfo.Append(w3End);
+                txInfo.Append(" ");
                 bFreqValid3 = true;
             }
 
@@ -730,18 +730,18 @@ namespace UV8D
                 freqInfo.Append("~");
                 freqInfo.Append(w4End);
                 freqInfo.Append(" ");
-                cust.Append(w4Start);
-                cust.Append("~");
-                cust.Append(w4End);
-                cust.Append(" ");
+                txInfo.Append(w4Start);
+                txInfo.Append("~");
+                txInfo.Append(w4End);
+                txInfo.Append(" ");
                 bFreqValid4 = true;
             }
             // Drops the trailing space left after the last band before adding "MHZ".
             freqInfo.Remove(freqInfo.Length - 1,1);
             freqInfo.Append("MHZ");
-            cust.Remove(cust.Length - 1,1);
-            cust.Append("MHZ");
-            freqInfo.Append(cust);
+            txInfo.Remove(txInfo.Length - 1,1);
+            txInfo.Append("MHZ");
+            freqInfo.Append(txInfo);
             freqInfo.Append("\r\n");
 
             if (ShareData.English)
